@@ -1,16 +1,12 @@
 using System;
-using NASA.CONSOFT.WinForms;
+using LORVAVEX.MINETRA.WinForms;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using FrontWinForms.Classes;
 using FrontCore.BusinessLayer;
 using FrontCore.EntityObjects;
-using NASA.PROCNASA.Presentation;
-using NASA.CONSOFT.WinForms.TouchMessageBox;
-using NASA.PROCNASA.DataAccess;
-using NASA.PROCNASA;
-using NASA.CONSOFT.Common.EntityObjects;
-using NASA.PROCNASA.BackEnd;
+using LORVAVEX.MINETRA.WinForms.TouchMessageBox;
+using LORVAVEX.PROCNASA.GLOBAL;
 using System.Linq;
 using System.Data;
 
@@ -120,7 +116,7 @@ namespace FrontWinForms.Forms {
 
         /// <summary>
         /// Same rules as CanCharge, applied to the destination guest of a charge moved to another
-        /// room. The error text still reads "CanCharge()".
+        /// room.
         /// </summary>
         public bool CanChargeInOtherRoom(CLS_DB_DATOS_Info NewGuest, decimal Cta, decimal Subtotal = 0) {
             try {
@@ -147,7 +143,7 @@ namespace FrontWinForms.Forms {
                 }
                 return isPermitted;
             } catch (Exception ex) {
-                this.Utils.ShowMessage("CanCharge(): " + ex.Message, "Error");
+                this.Utils.ShowMessage("CanChargeInOtherRoom(): " + ex.Message, "Error");
                 return false;
             }
         }

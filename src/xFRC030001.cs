@@ -1,10 +1,8 @@
-using BackEndCore;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using FrontCore.EntityObjects;
-using FrontLogic.BussinessObjects;
 using LORVAVEX.MINETRA.WinForms;
 using LORVAVEX.PROCNASA.DataAccess;
 using System;
@@ -44,13 +42,10 @@ namespace FrontWinForms.Forms
                                                 // charge/205/" with a new room of 310 becomes
                                                 // "101/Room charge/310/". Fewer than three parts
                                                 // throws, and the catch below shows the message.
-                                                // Replace changes every match of the old room text,
-                                                // not only the third part.
                                                 string[] parts = gridView1.GetRowCellValue(e.RowHandle, "Referencia").ToString().Split('/');
-                                                string OldValue = parts[2];
-                                                // The old room number is swapped inside the whole
-                                                // reference string.
-                                                string new_reference = gridView1.GetRowCellValue(e.RowHandle, "Referencia").ToString().Replace(OldValue.ToString(), NumHab1.ToString());
+                                                parts[2] = NumHab1.ToString();
+                                                // Only the third part, the room, changes.
+                                                string new_reference = string.Join("/", parts);
 
                                                 gridView1.SetRowCellValue(e.RowHandle, "Referencia", new_reference);
                                                 // NumRef is the account code followed directly by
@@ -776,14 +771,15 @@ namespace FrontWinForms.Forms
                         if (flag)
                         {
                             decimal saldo = !string.IsNullOrWhiteSpace(TotalCargosTextEdit.Text) ? Convert.ToDecimal(TotalCargosTextEdit.Text.Replace("$", "")) : 0;
-                            decimal cargosmas = !string.IsNullOrWhiteSpace(TotalCargosTextEdit.Text) ? Convert.ToDecimal(TotalCargosTextEdit.Text.Replace("$", "")) : 0;
+                            decimal cargosmas = !string.IsNullOrWhiteSpace(TotalPagosTextEdit.Text) ? Convert.ToDecimal(TotalPagosTextEdit.Text.Replace("$", "")) : 0;
                             // Only rows whose CtaMtra equals the guest's room are summed; without
                             // such a row the Compute filter would return DBNull.
                             var CountTmp = dtpay.Select($@"CtaMtra = '{InformationHuesp.numhabda}'").Count();
                             if (CountTmp > 0)
                             {
-                                // Each total adds the number read from the total-charges box, with
-                                // "$" removed and a blank box counted as zero.
+                                // The charges add the number read from the total-charges box and
+                                // the payments the total-payments box, with "$" removed and a
+                                // blank box counted as zero.
                                 decimal sumatoriaCargos = dtpay.Rows.Count > 0 ? Convert.ToDecimal(dtpay.Compute("SUM([Cargo])", $@"[CtaMtra] = '{InformationHuesp.numhabda}'")) + saldo : 0 + saldo;
                                 decimal sumatoriaAbonos = dtpay.Rows.Count > 0 ? Convert.ToDecimal(dtpay.Compute("SUM([Pago])", $@"[CtaMtra] = '{InformationHuesp.numhabda}'")) + cargosmas : 0 + cargosmas;
                                 SaldoHuespedTextEdit.Text = (sumatoriaCargos - sumatoriaAbonos).ToString();
@@ -1019,10 +1015,11 @@ namespace FrontWinForms.Forms
                         CargosGridControl.Refresh();
                         gridView1.UpdateSummary();
                         dtpay.AcceptChanges();
-                        // Both sums below add the same value from the total-charges box, with "$"
-                        // removed and a blank box counted as zero.
+                        // The sums below add the total-charges box to the charges and the
+                        // total-payments box to the payments, with "$" removed and a blank box
+                        // counted as zero.
                         decimal saldo3 = !string.IsNullOrWhiteSpace(TotalCargosTextEdit.Text) ? Convert.ToDecimal(TotalCargosTextEdit.Text.Replace("$", "")) : 0;
-                        decimal cargosmas3 = !string.IsNullOrWhiteSpace(TotalCargosTextEdit.Text) ? Convert.ToDecimal(TotalCargosTextEdit.Text.Replace("$", "")) : 0;
+                        decimal cargosmas3 = !string.IsNullOrWhiteSpace(TotalPagosTextEdit.Text) ? Convert.ToDecimal(TotalPagosTextEdit.Text.Replace("$", "")) : 0;
                         // The guest's room number is used as the master account key, so only rows
                         // charged to this room are summed.
                         var v1 = dtpay.Select($@"CtaMtra = '{InformationHuesp.numhabda}'").Count();

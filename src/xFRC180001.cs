@@ -356,5 +356,181 @@ namespace FrontWinForms.Forms
         }
 
         #endregion
+
+        #region ========================================= Constructor ============================================
+
+        public xFRC180001()
+        {
+            InitializeComponent();
+        }
+
+        private void xFRC180001_Load(object sender, EventArgs e)
+        {
+            // LoadEvents runs before LoadData, so the route checks that LoadData marks move their
+            // route and id layouts through their handlers, as a user's click does.
+            LoadVariables();
+            LoadAppearance();
+            LoadEvents();
+            LoadData();
+        }
+
+        #endregion
+
+        #region ========================================== Variables =============================================
+
+        private bool LimExcedCtaMa;
+        private CLS_Utilerias Utils;
+        private CLS_CONFI_BAL ConfiBAL;
+        private CLS_CONFI_Info ConfiSaved;
+        private const CheckState Marcado = CheckState.Checked, DesMarcado = CheckState.Unchecked;
+
+        #endregion
+
+        #region ======================================= LengthOfControls ==========================================
+
+        private void LengthOfControls() //Longitud de los TextEdit según el tamaño de su columna en confi
+        {
+            PGCGTaskidsTxtEdit.Properties.MaxLength = 200;
+            PGCGGrupRepCDANTxtEdit.Properties.MaxLength = 200;
+
+            PCCRutaContab.Properties.MaxLength = 200;
+            PCCIdContabilidad.Properties.MaxLength = 200;
+            PCCConnContabilidad.Properties.MaxLength = 300;
+            PCCEmpresa.Properties.MaxLength = 20;
+            PCCTipInfo.Properties.MaxLength = 4;
+            PCCCuentaIVA.Properties.MaxLength = 12;
+            PCCCtaISH.Properties.MaxLength = 12;
+            PCCCtaHues.Properties.MaxLength = 12;
+            PCCCtaIVAPag.Properties.MaxLength = 12;
+            PCCCveBusq1.Properties.MaxLength = 20;
+            PCCCveBusq2.Properties.MaxLength = 20;
+            PCCCtaComis.Properties.MaxLength = 12;
+            PCCDepComis.Properties.MaxLength = 6;
+            PCCCtaCheqLocal.Properties.MaxLength = 12;
+            PCCCtaCheqNac.Properties.MaxLength = 12;
+            PCCCtaCheqExtr.Properties.MaxLength = 12;
+            PCCCtaFlujoLoc.Properties.MaxLength = 12;
+            PCCCtaFlujoNac.Properties.MaxLength = 12;
+            PCCCtaFlujoExt.Properties.MaxLength = 12;
+            PCCCtrlFolioCheq.Properties.MaxLength = 6;
+            PCCCtaComplem.Properties.MaxLength = 12;
+            PCCCveProImport.Properties.MaxLength = 20;
+
+            PCPRutaAyB.Properties.MaxLength = PCPIdAyB.Properties.MaxLength = 200;
+            PCPConnAyB.Properties.MaxLength = 300;
+            PCPRutaTelef.Properties.MaxLength = PCPIdTelef.Properties.MaxLength = 200;
+            PCPConnTelef.Properties.MaxLength = 300;
+            PCPRutaHistHues.Properties.MaxLength = PCPIdHistHues.Properties.MaxLength = 200;
+            PCPConnHistHues.Properties.MaxLength = 300;
+            PCPRutaRepDia.Properties.MaxLength = PCPIdRepDia.Properties.MaxLength = 200;
+            PCPConnRepDia.Properties.MaxLength = 300;
+            PCPRutaProvLlaves.Properties.MaxLength = PCPIdProvLlaves.Properties.MaxLength = 200;
+            PCPConnProvLlaves.Properties.MaxLength = 300;
+            UrlApiDE.Properties.MaxLength = 200;
+            IdProyectDE.Properties.MaxLength = 60;
+            UsrApiDE.Properties.MaxLength = 60;
+            PassApiDE.Properties.MaxLength = 60;
+        }
+
+        #endregion
+
+        #region ============================================ Fill ================================================
+
+        private void FillPG() //Se llena el panel General
+        {
+            // The saved taskids hold two lists joined by '|', split as FillTaskidsTxt does: the
+            // first part goes to PGCGTaskidsTxtEdit and the second to PGCGGrupRepCDANTxtEdit.
+            string ss = !string.IsNullOrWhiteSpace(ConfiSaved.taskids) ? ConfiSaved.taskids : "|";
+            PGCGTaskidsTxtEdit.Text = ss.Split('|')[0];
+            PGCGGrupRepCDANTxtEdit.Text = ss.Split('|')[1];
+        }
+
+        private void FillPCE() //No line names a control of this panel, so there is nothing to fill
+        {
+        }
+
+        private void FillPT() //No line names a control of this panel, so there is nothing to fill
+        {
+        }
+
+        private void FillPCD() //No line names a control of this panel, so there is nothing to fill
+        {
+        }
+
+        private void FillPCF() //No line names a control of this panel, so there is nothing to fill
+        {
+        }
+
+        private void FillPCC() //Se llena el panel de Contabilidad
+        {
+            // As FillPCP does for its modules, a saved dircont holding a '\' is a route and marks
+            // the route check, whose handler then shows the route layout instead of the id one.
+            PCCconRutaContChk.CheckState = !string.IsNullOrWhiteSpace(ConfiSaved.dircont) && ConfiSaved.dircont.Contains("\\") ? Marcado : DesMarcado;
+            FillPCCWithRouteOrID();
+        }
+
+        #endregion
+
+        #region =========================================== Events ===============================================
+
+        private void EventsGeneral() //No line names a control outside the panels, so there is nothing to join
+        {
+        }
+
+        private void EventsPG() //Eventos del panel General
+        {
+            PGCGTaskidsTxtEdit.DoubleClick += (sender, e) => FillTaskidsTxt(sender);
+            PGCGGrupRepCDANTxtEdit.DoubleClick += (sender, e) => FillTaskidsTxt(sender);
+        }
+
+        private void EventsPCE() //No line names a control of this panel, so there is nothing to join
+        {
+        }
+
+        private void EventsPT() //No line names a control of this panel, so there is nothing to join
+        {
+        }
+
+        private void EventsPCD() //No line names a control of this panel, so there is nothing to join
+        {
+        }
+
+        private void EventsPCF() //No line names a control of this panel, so there is nothing to join
+        {
+        }
+
+        private void EventsPCC() //Eventos del panel de Contabilidad
+        {
+            PCCconRutaContChk.CheckStateChanged += (sender, e) => ShowRouteOrId(PCCconRutaContChk, PCCRutaContabLayout, PCCIdContabilidadLayout);
+
+            // The connection box and the folio control box are left out: FillContabilidadHelps
+            // would offer them accounts.
+            foreach (TextEdit box in new[] { PCCRutaContab, PCCIdContabilidad, PCCEmpresa, PCCTipInfo, PCCCuentaIVA, PCCCtaISH, PCCCtaHues,
+                                             PCCCtaIVAPag, PCCCveBusq1, PCCCveBusq2, PCCCtaComis, PCCDepComis, PCCCtaCheqLocal, PCCCtaCheqNac,
+                                             PCCCtaCheqExtr, PCCCtaFlujoLoc, PCCCtaFlujoNac, PCCCtaFlujoExt, PCCCtaComplem, PCCCveProImport })
+                box.DoubleClick += (sender, e) => FillContabilidadHelps(sender);
+        }
+
+        private void EventsPCP() //Eventos del panel de Conexiones
+        {
+            PCPconRutaAyBChk.CheckStateChanged += (sender, e) => ShowRouteOrId(PCPconRutaAyBChk, PCPRutaAyBLayout, PCPIdAyBLayout);
+            PCPconRutaTelefonosChk.CheckStateChanged += (sender, e) => ShowRouteOrId(PCPconRutaTelefonosChk, PCPRutaTelefLayout, PCPIdTelefLayout);
+            PCPconRutaHistHuesChk.CheckStateChanged += (sender, e) => ShowRouteOrId(PCPconRutaHistHuesChk, PCPRutaHistHuesLayout, PCPIdHistHuesLayout);
+            PCPconRutaRepDiaChk.CheckStateChanged += (sender, e) => ShowRouteOrId(PCPconRutaRepDiaChk, PCPRutaRepDiaLayout, PCPIdRepDiaLayout);
+            PCPconRutaProvLlavesChk.CheckStateChanged += (sender, e) => ShowRouteOrId(PCPconRutaProvLlavesChk, PCPRutaProvLlavesLayout, PCPIdProvLlavesLayout);
+        }
+
+        /// <summary>
+        /// Shows the route layout and hides the id layout while the route check is marked, and the
+        /// reverse otherwise, as FillPCP sets them. The check's own layout stays shown, so the user
+        /// can change it back.
+        /// </summary>
+        private void ShowRouteOrId(CheckEdit routeChk, DevExpress.XtraLayout.LayoutControlItem routeLayout, DevExpress.XtraLayout.LayoutControlItem idLayout)
+        {
+            routeLayout.Visibility = routeChk.CheckState == Marcado ? DevExpress.XtraLayout.Utils.LayoutVisibility.Always : DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
+            idLayout.Visibility = routeChk.CheckState == Marcado ? DevExpress.XtraLayout.Utils.LayoutVisibility.Never : DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
+        }
+
+        #endregion
     }
 }

@@ -4,7 +4,6 @@ using DevExpress.XtraNavBar;
 using FrontCore.BusinessLayer;
 using FrontCore.EntityObjects;
 using LORVAVEX.MINETRA.WinForms;
-using LORVAVEX.PROCNASA.AccessObjects;
 using LORVAVEX.PROCNASA.DataAccess;
 using LORVAVEX.PROCNASA.GLOBAL;
 using System;
