@@ -35,6 +35,10 @@ namespace DevExpress.XtraGrid
     {
         private readonly Label footer;
         private GridView mainView;
+        // The table is shown through a BindingSource whose list events are held while the view's handlers
+        // run for a user's edit: Mono's DataGridView rebuilds its rows on a reset (DataTable.AcceptChanges)
+        // in the middle of its own commit and then fails; the grid catches up once the edit is done.
+        private readonly BindingSource binding = new BindingSource();
 
         public GridControl()
         {
@@ -57,6 +61,40 @@ namespace DevExpress.XtraGrid
                 e.ThrowException = false;
                 e.Cancel = true;
             };
+        }
+
+        public new object DataSource
+        {
+            get
+            {
+                return binding.DataSource;
+            }
+            set
+            {
+                binding.DataSource = value;
+                base.DataSource = binding;
+            }
+        }
+
+        internal void HoldListChanges()
+        {
+            binding.RaiseListChangedEvents = false;
+        }
+
+        internal void ReleaseListChanges()
+        {
+            binding.RaiseListChangedEvents = true;
+            if (IsHandleCreated)
+            {
+                BeginInvoke((MethodInvoker)(() =>
+                {
+                    if (RowCount != binding.Count)
+                    {
+                        binding.ResetBindings(false);
+                    }
+                    Invalidate();
+                }));
+            }
         }
 
         public GridView MainView
@@ -385,16 +423,6 @@ namespace DevExpress.XtraGrid.Views.Grid
                     return null;
                 }
                 object source = grid.DataSource;
-                var bindingSource = source as BindingSource;
-                if (bindingSource != null)
-                {
-                    source = bindingSource.List;
-                }
-                var dataSet = source as DataSet;
-                if (dataSet != null)
-                {
-                    return !string.IsNullOrEmpty(grid.DataMember) && dataSet.Tables.Contains(grid.DataMember) ? dataSet.Tables[grid.DataMember].DefaultView : null;
-                }
                 return source as DataView ?? (source as DataTable)?.DefaultView;
             }
         }
@@ -555,12 +583,14 @@ namespace DevExpress.XtraGrid.Views.Grid
             object[] before = rowView.Row.ItemArray;
             before[rowView.Row.Table.Columns[field].Ordinal] = editCellValue;
             BeginChange(rowView.Row, before);
+            grid.HoldListChanges();
             try
             {
                 RaiseCellValueChanged(e.RowIndex, field, value);
             }
             finally
             {
+                grid.ReleaseListChanges();
                 EndChange();
                 // What the cell holds now (handlers may have cancelled), to compare the next push against.
                 editCellValue = GetRowCellValue(e.RowIndex, field) ?? DBNull.Value;
