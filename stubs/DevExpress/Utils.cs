@@ -122,26 +122,6 @@ namespace DevExpress.Utils
         private readonly List<Image> images = new List<Image>();
         private readonly List<string> keys = new List<string>();
 
-        public int Count
-        {
-            get { return images.Count; }
-        }
-
-        public Image this[int index]
-        {
-            get { return images[index]; }
-        }
-
-        // Null when no image has that key name.
-        public Image this[string key]
-        {
-            get
-            {
-                int index = keys.FindIndex(k => string.Equals(k, key, StringComparison.OrdinalIgnoreCase));
-                return index < 0 ? null : images[index];
-            }
-        }
-
         public void SetKeyName(int index, string name)
         {
             if (index < 0 || index >= images.Count)
@@ -166,15 +146,6 @@ namespace DevExpress.Utils
     public class ImageCollection : Component, ISupportInitialize
     {
         private ImageCollectionStreamer imageStream;
-
-        public ImageCollection()
-        {
-        }
-
-        public ImageCollection(IContainer container)
-        {
-            container?.Add(this);
-        }
 
         public ImageCollectionImages Images { get; } = new ImageCollectionImages();
 

@@ -184,75 +184,29 @@ namespace DevExpress.XtraGrid.Columns
         }
 
         public SummaryItemType SummaryType { get; set; } = SummaryItemType.None;
-        public string DisplayFormat { get; set; }
 
-        // Computed live over the rows the view shows. Sum counts DBNull as 0; Min, Max and Average skip it.
+        // For Sum, the live sum of the column over the rows the view shows (DBNull counts as 0).
         public object SummaryValue
         {
             get
             {
-                if (SummaryType == SummaryItemType.None || SummaryType == SummaryItemType.Custom)
+                DataView view = column.View?.BoundView;
+                if (SummaryType != SummaryItemType.Sum || view == null)
                 {
                     return null;
                 }
-                DataView view = column.View?.BoundView;
-                var values = new List<decimal>();
-                int rows = 0;
-                if (view != null && view.Table.Columns.Contains(column.FieldName))
+                decimal sum = 0;
+                foreach (DataRowView row in view)
                 {
-                    rows = view.Count;
-                    for (int i = 0; i < view.Count; i++)
-                    {
-                        decimal number;
-                        if (TryDecimal(view[i][column.FieldName], out number))
-                        {
-                            values.Add(number);
-                        }
-                    }
+                    sum += row[column.FieldName] is DBNull ? 0 : Convert.ToDecimal(row[column.FieldName], CultureInfo.CurrentCulture);
                 }
-                switch (SummaryType)
-                {
-                    case SummaryItemType.Sum:
-                        return values.Sum();
-                    case SummaryItemType.Count:
-                        return rows;
-                    case SummaryItemType.Min:
-                        return values.Count == 0 ? null : (object)values.Min();
-                    case SummaryItemType.Max:
-                        return values.Count == 0 ? null : (object)values.Max();
-                    default:
-                        return values.Count == 0 ? null : (object)values.Average();
-                }
-            }
-        }
-
-        private static bool TryDecimal(object value, out decimal number)
-        {
-            number = 0;
-            if (value == null || value is DBNull)
-            {
-                return false;
-            }
-            try
-            {
-                number = Convert.ToDecimal(value, CultureInfo.CurrentCulture);
-                return true;
-            }
-            catch (Exception ex) when (ex is FormatException || ex is InvalidCastException || ex is OverflowException)
-            {
-                return false;
+                return sum;
             }
         }
 
         internal string FooterText()
         {
-            object value = SummaryValue;
-            string format = string.IsNullOrEmpty(DisplayFormat) ? "{0:N2}" : DisplayFormat;
-            if (value is int)
-            {
-                format = string.IsNullOrEmpty(DisplayFormat) ? "{0}" : DisplayFormat;
-            }
-            return column.FieldName + ": " + string.Format(CultureInfo.CurrentCulture, format, value);
+            return column.FieldName + ": " + string.Format(CultureInfo.CurrentCulture, "{0:N2}", SummaryValue);
         }
     }
 
@@ -278,11 +232,6 @@ namespace DevExpress.XtraGrid.Columns
         internal GridColumnCollection(GridView view)
         {
             this.view = view;
-        }
-
-        public int Count
-        {
-            get { return view.BoundView?.Table.Columns.Count ?? columns.Count; }
         }
 
         // Null for a field the bound table does not have; before any table is bound, any name is accepted.
@@ -367,11 +316,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         }
 
         public event CellValueChangedEventHandler CellValueChanged;
-
-        public GridControl GridControl
-        {
-            get { return grid; }
-        }
 
         public GridColumnCollection Columns { get; }
 
@@ -500,7 +444,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 return;
             }
             string text = view == null ? string.Empty : string.Join("   ", Columns.Existing(view.Table)
-                .Where(c => c.SummaryItem.SummaryType != SummaryItemType.None && c.SummaryItem.SummaryType != SummaryItemType.Custom)
+                .Where(c => c.SummaryItem.SummaryType == SummaryItemType.Sum)
                 .Select(c => c.SummaryItem.FooterText()));
             grid.SetFooterText(text);
         }

@@ -1,4 +1,3 @@
-using FrontCore.BusinessLayer;
 using LORVAVEX.PROCNASA.DataAccess;
 using LORVAVEX.PROCNASA.GLOBAL;
 using Npgsql;
