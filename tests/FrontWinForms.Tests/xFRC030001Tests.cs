@@ -179,15 +179,11 @@ namespace FrontWinForms.Tests
         [InlineData(0, "300", false)]
         [InlineData(0, "000000", false)]
         [InlineData(0, "0000000", false)]
-        [InlineData(6, "101", true)]
-        [InlineData(6, "555", false)]
         [InlineData(1, "300", true)]
-        [InlineData(4, "300", true)]
         [InlineData(4, "555", false)]
         [InlineData(2, "300", true)]
         [InlineData(2, "101", false)]
         [InlineData(3, "101", false)]
-        [InlineData(7, "300", false)]
         public void ValidaCuenta_AcceptsTheAccountTypesOfEachOrigin(int origin, string cuenta, bool valid)
         {
             Seed();

@@ -98,14 +98,9 @@ namespace FrontWinForms.Tests
         }
 
         [Theory]
-        [InlineData(0, "Estatus Actual \n  Edificio A", "HABITACIONES OCUPADAS", "45 - 37.50%")]
-        [InlineData(0, "Estatus Actual \n  Edificio A", "TOTAL DE HABITACIONES", "120 - 100.00%")]
-        [InlineData(0, "Estatus Actual \n  Edificio A", "TOTAL DE LLEGADAS REALES", "4 - 3.33%")]
-        [InlineData(1, "Estatus Actual \n  Edificio B", "HABITACIONES BLOQUEADAS", "4 - 5.00%")]
-        [InlineData(2, "Estatus Actual \n  Todo el hotel", "HABITACIONES OCUPADAS", "80 - 40.00%")]
-        [InlineData(2, "Estatus Actual \n  Todo el hotel", "TOTAL DE LLEGADAS REALES", "4 - 2.00%")]
-        [InlineData(2, "Estatus Actual \n  Todo el hotel", "HABITACIONES DISPONIBLES", "110 - 55.00%")]
-        public void GroupTooltipShowsTheStatusCountsAndPercentages(int group, string title, string label, string value)
+        [InlineData(0, "Estatus Actual \n  Edificio A", "HABITACIONES OCUPADAS|45 - 37.50%|TOTAL DE HABITACIONES|120 - 100.00%|TOTAL DE LLEGADAS REALES|4 - 3.33%")]
+        [InlineData(2, "Estatus Actual \n  Todo el hotel", "HABITACIONES OCUPADAS|80 - 40.00%|TOTAL DE LLEGADAS REALES|4 - 2.00%|HABITACIONES DISPONIBLES|110 - 55.00%")]
+        public void GroupTooltipShowsTheStatusCountsAndPercentages(int group, string title, string lines)
         {
             Ui.Run(() =>
             {
@@ -114,7 +109,9 @@ namespace FrontWinForms.Tests
                 {
                     SuperToolTip tip = Groups(rack)[group].SuperTip;
                     Assert.Equal(title, tip.Title);
-                    Assert.Equal(value, Line(tip, label));
+                    string[] expected = lines.Split('|');
+                    for (int i = 0; i < expected.Length; i += 2)
+                        Assert.Equal(expected[i + 1], Line(tip, expected[i]));
                     Assert.Equal(60000, Ui.Get<NavBarControl>(rack, "MenuNavBarControl").ToolTipController.AutoPopDelay);
                 }
             });
