@@ -20,9 +20,7 @@ namespace DevExpress.Utils
     public enum HorzAlignment
     {
         Default,
-        Near,
-        Center,
-        Far
+        Center
     }
 
     public class TextOptions

@@ -8,9 +8,7 @@ namespace DevExpress.XtraLayout.Utils
     public enum LayoutVisibility
     {
         Always,
-        Never,
-        OnlyInRuntime,
-        OnlyInCustomization
+        Never
     }
 }
 

@@ -15,19 +15,13 @@ namespace DevExpress.XtraNavBar
     public enum NavBarGroupStyle
     {
         Default,
-        SmallIconsText,
-        LargeIconsText,
-        SmallIconsList,
-        LargeIconsList,
-        ControlContainer
+        LargeIconsText
     }
 
     public enum NavBarViewKind
     {
         Default,
-        ExplorerBar,
-        NavigationPane,
-        SideBar
+        ExplorerBar
     }
 
     public delegate void NavBarLinkEventHandler(object sender, NavBarLinkEventArgs e);
