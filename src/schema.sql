@@ -130,6 +130,24 @@ CREATE TABLE db_datos (
     cargosda  numeric(12, 2) NOT NULL DEFAULT 0,
     pagosda   numeric(12, 2) NOT NULL DEFAULT 0
 );
+-- Saved movements of a guest's stay (its room and reservation): origins 1, 2 and 3 start with them.
+CREATE TABLE db_capct (
+    numhab     numeric(6) NOT NULL,
+    numres     numeric(8) NOT NULL,
+    numhues    numeric(8) NOT NULL DEFAULT 0,
+    nummov     numeric(6) NOT NULL,
+    cuenta     numeric(6) NOT NULL REFERENCES tab_tc,
+    descrip    varchar(60),
+    cargo      numeric(12, 2) NOT NULL DEFAULT 0,
+    pago       numeric(12, 2) NOT NULL DEFAULT 0,
+    credito    numeric(12, 2) NOT NULL DEFAULT 0,
+    referencia varchar(80),
+    numref     varchar(20),
+    iscanceled integer NOT NULL DEFAULT 0,
+    usuario    varchar(20),
+    fecha      timestamp NOT NULL DEFAULT now(),
+    PRIMARY KEY (numhab, numres, nummov)
+);
 -- Discounts of a room's guest on an account; the discount is the third column.
 CREATE TABLE tab_desh (
     numhabdh  numeric(6) NOT NULL,

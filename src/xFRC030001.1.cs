@@ -15,8 +15,8 @@ namespace FrontWinForms.Forms
     /// <summary>
     /// Charges and payments of a guest. OriginType says what is entered: 0 charges to rooms, 1 charges
     /// and payments, 2 payments, 3 credits, 4 master account, 6 transfers to another master account,
-    /// 7 reservation deposits. The grid holds the movements entered here; the guest's saved totals
-    /// are shown beside them.
+    /// 7 reservation deposits. The grid of origins 1, 2 and 3 starts with the guest's saved movements;
+    /// the others hold the movements entered here, with the guest's saved totals shown beside them.
     /// </summary>
     public partial class xFRC030001 : eBookGeneralRibbonForm
     {
@@ -85,6 +85,9 @@ namespace FrontWinForms.Forms
                 Type type = TextColumns.Contains(name) ? typeof(string) : name == "Fecha" ? typeof(DateTime) : name == "isNew" || name == "isCanceled" || name == "Id" ? typeof(int) : typeof(decimal);
                 movimientos.Columns.Add(name, type).DefaultValue = type == typeof(string) ? string.Empty : type == typeof(DateTime) ? (object)DBNull.Value : Convert.ChangeType(0, type);
             }
+            // Saved movements enter as they were saved (isNew 0, isCanceled as saved).
+            if (OriginType >= 1 && OriginType <= 3)
+                movimientos.Merge(DbCapctBAL.GetMovimientos(InformationHuesp), false, MissingSchemaAction.Ignore);
             movimientos.TableNewRow += Movimientos_TableNewRow;
             if (OriginType == 0)
                 dtGen = movimientos;

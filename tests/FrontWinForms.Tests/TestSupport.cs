@@ -163,7 +163,7 @@ namespace FrontWinForms.Tests
         /// <summary>Empties every table and signs in user "ana" (no permissions).</summary>
         public static void Reset()
         {
-            Exec("TRUNCATE usuarios, usuarios_permisos, edificio, pisos_65, tab_ih, estatus_edificio, confi, tareas, tab_tc, db_datos, tab_desh, tab_ht RESTART IDENTITY CASCADE");
+            Exec("TRUNCATE usuarios, usuarios_permisos, edificio, pisos_65, tab_ih, estatus_edificio, confi, tareas, tab_tc, db_datos, db_capct, tab_desh, tab_ht RESTART IDENTITY CASCADE");
             Exec("INSERT INTO usuarios (login, nombre, clave) VALUES ('ana', 'Ana', 'a1')");
             GLOBAL.gUsuario = new Usuario { Login = "ana" };
         }

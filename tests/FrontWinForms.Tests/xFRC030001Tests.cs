@@ -13,9 +13,9 @@ namespace FrontWinForms.Tests
         /// <summary>
         /// Accounts 101 Renta (R, the rate account), 102 Restaurante and 202 Bar (N), 300 Efectivo (P),
         /// 16 IVA and 17 ISH (taxes of 16 % and 3 %), 900 the internal account. Guests in house: room 1
-        /// (credit N, saved charges 500 and payments 200, a 10.00 discount on 101), room 5 (credit S,
-        /// limit 1000, charges 900), room 7; reservations 7001 (saved payments 100) and 7002. User luis
-        /// (password pw) holds permission 49.
+        /// (credit N, saved charges 500 and payments 200 in three movements, a 10.00 discount on 101),
+        /// room 5 (credit S, limit 1000, charges 900), room 7; reservations 7001 (saved payments 100)
+        /// and 7002. User luis (password pw) holds permission 49.
         /// </summary>
         private static void Seed()
         {
@@ -26,6 +26,8 @@ namespace FrontWinForms.Tests
                       INSERT INTO db_datos (numhabda, numresda, numhuesda, nombreda, statusda, creditoda, moncreda, cargosda, pagosda) VALUES
                         (1, 5001, 11, 'Ana Pérez', 'O', 'N', 0, 500, 200), (5, 5005, 55, 'Beto Ruiz', 'O', 'S', 1000, 900, 0),
                         (7, 5007, 77, 'Eva Gil', 'O', 'N', 0, 0, 0), (0, 7001, 70, 'Carla Soto', 'R', 'N', 0, 0, 100), (0, 7002, 72, 'Raúl Díaz', 'R', 'N', 0, 0, 0);
+                      INSERT INTO db_capct (numhab, numres, numhues, nummov, cuenta, descrip, cargo, pago, usuario) VALUES
+                        (1, 5001, 11, 1, 101, 'Renta', 400, 0, 'ana'), (1, 5001, 11, 2, 102, 'Restaurante', 100, 0, 'ana'), (1, 5001, 11, 3, 300, 'Efectivo', 0, 200, 'ana');
                       INSERT INTO tab_desh VALUES (1, 11, 10, 101);
                       INSERT INTO usuarios VALUES ('luis', 'Luis', 'pw'); INSERT INTO usuarios_permisos VALUES ('luis', 49);");
         }
@@ -66,14 +68,14 @@ namespace FrontWinForms.Tests
             {
                 Assert.Equal("500.00|200.00|300.00", string.Join("|", Box(form, "TotalCargosTextEdit"), Box(form, "TotalPagosTextEdit"), Box(form, "SaldoHuespedTextEdit")));
                 Keyboard.Press(grid, Keys.Insert);
-                Ui.Type(grid, 0, "Cuenta", 102);
-                Assert.Equal("1|0|1|5001|11|ana|Restaurante|102/Restaurante/1/", Cells(table.Rows[0], "isNew,isCanceled,NumHab,NumRes,NumHues,Usuario,Descrip,Referencia"));
-                Ui.Type(grid, 0, "Cargo", 100);
-                Assert.Equal("100", Box(form, "SaldoHuespedTextEdit"));
-                Ui.Type(grid, 0, "Cuenta", 101);
+                Ui.Type(grid, 3, "Cuenta", 102);
+                Assert.Equal("1|0|1|5001|11|ana|Restaurante|102/Restaurante/1/", Cells(table.Rows[3], "isNew,isCanceled,NumHab,NumRes,NumHues,Usuario,Descrip,Referencia"));
+                Ui.Type(grid, 3, "Cargo", 100);
+                Assert.Equal("400.00", Box(form, "SaldoHuespedTextEdit"));
+                Ui.Type(grid, 3, "Cuenta", 101);
                 var taxes = table.Select("Cuenta IN (16, 17)").Select(r => Cells(r, "Cuenta,Cargo,Referencia"));
                 Assert.Equal(new[] { "16|16.00|16/IVA/1/", "17|3.00|17/ISH/1/" }, taxes);
-                Assert.Equal("119.00", Box(form, "SaldoHuespedTextEdit"));
+                Assert.Equal("419.00", Box(form, "SaldoHuespedTextEdit"));
                 Assert.Equal("-419.00", Box(form, "CreditoTextEdit"));
                 Assert.Empty(dialogs.Seen);
             });
@@ -85,9 +87,9 @@ namespace FrontWinForms.Tests
             With(1, 1, (form, grid, table, dialogs) =>
             {
                 Add(table, "Cuenta", 102m, "Cargo", 50m);
-                Ui.Type(grid, 0, "Cuenta", 300);
-                Assert.Equal("Efectivo|0|50", Cells(table.Rows[0], "Descrip,Cargo,Pago"));
-                Assert.Equal("-50", Box(form, "SaldoHuespedTextEdit"));
+                Ui.Type(grid, 3, "Cuenta", 300);
+                Assert.Equal("Efectivo|0|50", Cells(table.Rows[3], "Descrip,Cargo,Pago"));
+                Assert.Equal("250.00", Box(form, "SaldoHuespedTextEdit"));
             });
         }
 
@@ -102,9 +104,9 @@ namespace FrontWinForms.Tests
             With(1, 1, (form, grid, table, dialogs) =>
             {
                 Add(table, "Cuenta", cuenta);
-                Ui.Type(grid, 0, column, value);
+                Ui.Type(grid, 3, column, value);
                 Assert.Equal("Editar: " + message, dialogs.Seen.Single().Replace("Editar Cuenta:", "Editar:"));
-                Assert.Equal(cuenta + "|0|0", Cells(table.Rows[0], "Cuenta,Cargo,Pago"));
+                Assert.Equal(cuenta + "|0|0", Cells(table.Rows[3], "Cuenta,Cargo,Pago"));
             });
         }
 
@@ -195,35 +197,33 @@ namespace FrontWinForms.Tests
         {
             With(2, 1, (form, grid, table, dialogs) =>
             {
-                Add(table, "isNew", 0, "Cuenta", 102m, "Cargo", 300m);
-                Add(table, "isNew", 0, "Cuenta", 300m, "Pago", 120m);
                 Add(table);
-                Ui.Type(grid, 2, "Cuenta", 300);
-                Assert.Equal("Efectivo|3001|300/Efectivo/1/", Cells(table.Rows[2], "Descrip,NumRef,Referencia"));
-                Ui.Type(grid, 2, "Pago", 50);
-                Assert.Equal("130", Box(form, "SaldoHuespedTextEdit"));
-                Ui.Type(grid, 2, "Pago", 0);
-                Assert.Equal("180", Convert.ToString(table.Rows[2]["Pago"]));
-                Assert.Equal("0", Box(form, "SaldoHuespedTextEdit"));
-                Ui.Type(grid, 2, "Cargo", 10);
-                Ui.Type(grid, 2, "Cuenta", 102);
-                Assert.Equal("300|0|180", Cells(table.Rows[2], "Cuenta,Cargo,Pago"));
+                Ui.Type(grid, 3, "Cuenta", 300);
+                Assert.Equal("Efectivo|3001|300/Efectivo/1/", Cells(table.Rows[3], "Descrip,NumRef,Referencia"));
+                Ui.Type(grid, 3, "Pago", 50);
+                Assert.Equal("250.00", Box(form, "SaldoHuespedTextEdit"));
+                Ui.Type(grid, 3, "Pago", 0);
+                Assert.Equal("300.00", Convert.ToString(table.Rows[3]["Pago"]));
+                Assert.Equal("0.00", Box(form, "SaldoHuespedTextEdit"));
+                Ui.Type(grid, 3, "Cargo", 10);
+                Ui.Type(grid, 3, "Cuenta", 102);
+                Assert.Equal("300|0|300.00", Cells(table.Rows[3], "Cuenta,Cargo,Pago"));
                 Assert.Equal(new[] { "Editar: Solo se permiten cuentas de tipo PAGO, por favor reingrese" }, dialogs.Seen);
             });
         }
 
         [Fact]
-        public void Origin3_CreditsReduceTheTotalPayments()
+        public void Origin3_StartsWithTheSavedMovementsAndCreditsReduceTheTotalPayments()
         {
             With(3, 1, (form, grid, table, dialogs) =>
             {
-                Add(table, "isNew", 0, "Cargo", 40m);
-                Add(table, "Cargo", 100m);
-                Ui.Type(grid, 1, "Credito", 30);
-                Assert.Equal("110", Box(form, "TotalPagosTextEdit"));
-                Ui.Type(grid, 1, "Credito", 0);
+                Assert.Equal(new[] { "1|101|400.00|0|0", "2|102|100.00|0|0", "3|300|0.00|0|0" }, table.Rows.Cast<DataRow>().Select(r => Cells(r, "NumMov,Cuenta,Cargo,isNew,isCanceled")));
+                Add(table);
+                Ui.Type(grid, 3, "Credito", 30);
+                Assert.Equal("470.00", Box(form, "TotalPagosTextEdit"));
+                Ui.Type(grid, 3, "Credito", 0);
                 Ui.Type(grid, 0, "Credito", 5);
-                Assert.Equal("30|0|0", Cells(table.Rows[1], "Credito,isCanceled") + "|" + table.Rows[0]["Credito"]);
+                Assert.Equal("30|1|0|0.00", Cells(table.Rows[3], "Credito,isNew,isCanceled") + "|" + table.Rows[0]["Credito"]);
                 Assert.Equal(new[] { "Editar Credito: Credito no puede ser menor o igual a cero, por favor reingrese.", "Editar: Movimientos antiguos o cancelados no pueden ser editados." }, dialogs.Seen);
             });
         }
