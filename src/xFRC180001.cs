@@ -118,14 +118,14 @@ namespace FrontWinForms.Forms
             if (!string.IsNullOrWhiteSpace(dr)) sender.GetType().GetProperty("Text").SetValue(sender, dr);
             else
             {//Si no, se llena con el valor de los Taskids guardados en la base de datos
-                // When nothing is saved the fallback "|" splits into two empty parts, so both
-                // indexes below still exist. A saved value with no '|' has only one part, and
-                // index [1] then throws.
-                string ss = !string.IsNullOrWhiteSpace(ConfiSaved.taskids) ? ConfiSaved.taskids : "|";
+                // When nothing is saved, or record 1 does not exist, the fallback "|" splits into
+                // two empty parts. A saved value with no '|' is the first part alone, and the
+                // second part is then empty.
+                string ss = !string.IsNullOrWhiteSpace(ConfiSaved?.taskids) ? ConfiSaved.taskids : "|";
                 // The saved taskids hold two lists joined by '|'. The PGCGGrupRepCDANTxtEdit box
                 // gets the second part and every other box the first; for example "A,B|C" gives
                 // "C" to that box and "A,B" to the rest.
-                sender.GetType().GetProperty("Text").SetValue(sender, name == nameof(PGCGGrupRepCDANTxtEdit) ? ss.Split('|')[1] : ss.Split('|')[0]);
+                sender.GetType().GetProperty("Text").SetValue(sender, name == nameof(PGCGGrupRepCDANTxtEdit) ? ss.Split('|').ElementAtOrDefault(1) ?? string.Empty : ss.Split('|')[0]);
             }
             // The dialog is disposed here because a form shown with ShowDialog is not disposed
             // when it closes.
@@ -442,7 +442,7 @@ namespace FrontWinForms.Forms
             // first part goes to PGCGTaskidsTxtEdit and the second to PGCGGrupRepCDANTxtEdit.
             string ss = !string.IsNullOrWhiteSpace(ConfiSaved.taskids) ? ConfiSaved.taskids : "|";
             PGCGTaskidsTxtEdit.Text = ss.Split('|')[0];
-            PGCGGrupRepCDANTxtEdit.Text = ss.Split('|')[1];
+            PGCGGrupRepCDANTxtEdit.Text = ss.Split('|').ElementAtOrDefault(1) ?? string.Empty;
         }
 
         private void FillPCE() //No line names a control of this panel, so there is nothing to fill

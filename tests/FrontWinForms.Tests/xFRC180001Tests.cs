@@ -132,15 +132,18 @@ namespace FrontWinForms.Tests
         }
 
         [Theory]
-        [InlineData("PGCGTaskidsTxtEdit", "A,B")]
-        [InlineData("PGCGGrupRepCDANTxtEdit", "C")]
-        public void TaskPicker_Cancelled_RestoresTheSavedPart(string box, string saved)
+        [InlineData("PGCGTaskidsTxtEdit", "A,B|C", "A,B")]
+        [InlineData("PGCGGrupRepCDANTxtEdit", "A,B|C", "C")]
+        [InlineData("PGCGGrupRepCDANTxtEdit", "A,B", "")]
+        [InlineData("PGCGTaskidsTxtEdit", null, "")]
+        public void TaskPicker_Cancelled_RestoresTheSavedPart(string box, string taskids, string saved)
         {
             Ui.Run(() =>
             {
                 Db.Reset();
                 Db.Exec("INSERT INTO tareas VALUES ('A', 'Limpieza')");
-                Db.Exec("INSERT INTO confi (id, taskids) VALUES (1, 'A,B|C')");
+                if (taskids != null)
+                    Db.Exec("INSERT INTO confi (id, taskids) VALUES (1, @p0)", taskids);
                 using (var form = Open())
                 {
                     Ui.Get<TextEdit>(form, box).Text = "A";
