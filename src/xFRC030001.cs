@@ -593,8 +593,9 @@ namespace FrontWinForms.Forms
 
                                                 // ForEdit is cleared before writing Pago and Cargo
                                                 // so the re-entrant calls for those columns do not
-                                                // report a zero amount as an error; a moved amount
-                                                // leaves the other column at zero.
+                                                // report a zero amount or the account's type as an
+                                                // error; a moved amount leaves the other column at
+                                                // zero.
                                                 ForEdit = false;
 
                                                 gridView1.SetRowCellValue(gridView1.FocusedRowHandle, "Pago", cargocuents8);
@@ -693,7 +694,7 @@ namespace FrontWinForms.Forms
                                         }
 
                                     }
-                                    else
+                                    else if (ForEdit)
                                     {
                                         flag = false;
                                         Utils.ShowMessage("Cuenta de tipo Pago, no es posible editar el cargo.", "Cargo", MessageBoxIcon.Information);
@@ -739,7 +740,7 @@ namespace FrontWinForms.Forms
                                             }
                                         }
                                     }
-                                    else
+                                    else if (ForEdit)
                                     {
                                         flag = false;
                                         Utils.ShowMessage("Cuenta no es de tipo Pago, no es posible editar.", "Pago", MessageBoxIcon.Information);
@@ -809,10 +810,15 @@ namespace FrontWinForms.Forms
                                             if (CanChargeInOtherRoom(DatosHuepInfo, CuentaMaestra))
                                             {
                                                 // The reference swaps the editor's previous value
-                                                // for the new master account. ActiveEditor must
+                                                // for the new master account where it stands as the
+                                                // third part of "account/name/room/", so the account
+                                                // and name keep their digits. ActiveEditor must
                                                 // exist at this point, or the call throws into the
                                                 // catch below.
-                                                string new_referencie = gridView1.GetRowCellValue(e.RowHandle, "Referencia").ToString().Replace(gridView1.ActiveEditor.OldEditValue.ToString(), CuentaMaestra.ToString());
+                                                string OldValue = gridView1.ActiveEditor.OldEditValue.ToString();
+                                                string[] parts = gridView1.GetRowCellValue(e.RowHandle, "Referencia").ToString().Split('/');
+                                                if (parts.Length > 2 && parts[2] == OldValue) parts[2] = CuentaMaestra.ToString();
+                                                string new_referencie = string.Join("/", parts);
                                                 gridView1.SetRowCellValue(e.RowHandle, "Referencia", new_referencie);
                                                 gridView1.SetRowCellValue(e.RowHandle, "MtraNumHues", DatosHuepInfo.numhuesda);
                                                 gridView1.SetRowCellValue(e.RowHandle, "MtraNumRes", DatosHuepInfo.numresda);

@@ -246,6 +246,20 @@ namespace FrontWinForms.Tests
             });
         }
 
+        [Theory]
+        [InlineData(102, "Cargo", 300, "Efectivo|0|60")]
+        [InlineData(300, "Pago", 102, "Restaurante|60|0")]
+        public void Origin4_AccountOfTheOtherKindMovesTheAmountAcross(int cuenta, string column, int nueva, string cells)
+        {
+            With(4, 1, (form, grid, table, dialogs) =>
+            {
+                Add(table, "Cuenta", cuenta, column, 60m);
+                Ui.Type(grid, 0, "Cuenta", nueva);
+                Assert.Equal(cells, Cells(table.Rows[0], "Descrip,Cargo,Pago"));
+                Assert.Empty(dialogs.Seen);
+            });
+        }
+
         [Fact]
         public void Origin4_GuestWithCreditMustDeleteTheRowFirst()
         {
@@ -263,9 +277,9 @@ namespace FrontWinForms.Tests
         {
             With(6, 1, (form, grid, table, dialogs) =>
             {
-                Add(table, "Cuenta", 202m, "Referencia", "202/Bar/1/");
+                Add(table, "Cuenta", 101m, "Referencia", "101/Renta/1/");
                 Ui.Type(grid, 0, "CtaMtra", 7);
-                Assert.Equal("7|202/Bar/7/|77|5007", Cells(table.Rows[0], "CtaMtra,Referencia,MtraNumHues,MtraNumRes"));
+                Assert.Equal("7|101/Renta/7/|77|5007", Cells(table.Rows[0], "CtaMtra,Referencia,MtraNumHues,MtraNumRes"));
                 Assert.Equal("300.00", Box(form, "SaldoHuespedTextEdit"));
                 Ui.Type(grid, 0, "CtaMtra", 99);
                 Assert.Equal("7", Convert.ToString(table.Rows[0]["CtaMtra"]));
