@@ -146,6 +146,8 @@ namespace FrontWinForms.Tests
                     Db.Exec("INSERT INTO confi (id, taskids) VALUES (1, @p0)", taskids);
                 using (var form = Open())
                 {
+                    // The load ran to its end: the accounting panel shows its numbers ("0" when unset).
+                    Assert.Equal(taskids == null ? "" : "0", Ui.Get<TextEdit>(form, "PCCTipInfo").Text);
                     Ui.Get<TextEdit>(form, box).Text = "A";
                     using (new Dialogs("Cancelar"))
                         DoubleClick(form, box);
